@@ -39,11 +39,7 @@ public class BaseObject : IDisposable {
   public BaseObject() : this(operations_research_constraint_solverPINVOKE.new_BaseObject(), true) {
   }
 
-  /// <summary>
-  /// Declared virtual rather than override, so it hides object.ToString; a call through an object
-  /// reference does not reach the native text.
-  /// </summary>
-  public virtual string ToString() {
+  public override string ToString() {
     string ret = operations_research_constraint_solverPINVOKE.BaseObject_ToString(swigCPtr);
     return ret;
   }

@@ -87,12 +87,9 @@ public class BooleanVar : IntVar {
     if (operations_research_constraint_solverPINVOKE.SWIGPendingException.Pending) throw operations_research_constraint_solverPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  /// <summary>
-  /// Unlike RemoveValue, this call never checks for a pending exception, so a native failure here
-  /// does not surface as a managed exception at this point.
-  /// </summary>
   public override void RemoveInterval(long l, long u) {
     operations_research_constraint_solverPINVOKE.BooleanVar_RemoveInterval(swigCPtr, l, u);
+    if (operations_research_constraint_solverPINVOKE.SWIGPendingException.Pending) throw operations_research_constraint_solverPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
