@@ -148,12 +148,9 @@ public class Assignment : PropagationBaseObject {
     return ret;
   }
 
-  /// <summary>
-  /// Unlike the other proto and file overloads, this one does not check for a pending native
-  /// exception after the call.
-  /// </summary>
   public void Save(SWIGTYPE_p_operations_research__AssignmentProto proto) {
     operations_research_constraint_solverPINVOKE.Assignment_Save__SWIG_1(swigCPtr, SWIGTYPE_p_operations_research__AssignmentProto.getCPtr(proto));
+    if (operations_research_constraint_solverPINVOKE.SWIGPendingException.Pending) throw operations_research_constraint_solverPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void AddObjective(IntVar v) {

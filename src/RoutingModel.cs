@@ -36,6 +36,7 @@ public class RoutingModel : IDisposable {
   }
 
   public RoutingModel(int nodes, int vehicles, int depot) : this(operations_research_constraint_solverPINVOKE.new_RoutingModel(nodes, vehicles, depot), true) {
+    if (operations_research_constraint_solverPINVOKE.SWIGPendingException.Pending) throw operations_research_constraint_solverPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public IntVar NextVar(long index) {

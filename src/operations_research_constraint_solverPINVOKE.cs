@@ -41,6 +41,11 @@ internal class operations_research_constraint_solverPINVOKE {
 
   protected static SWIGExceptionHelper swigExceptionHelper = new SWIGExceptionHelper();
 
+  // An explicit static constructor makes the field above initialise before the first entry point
+  // is called, so the callbacks are registered before any native error can be raised.
+  static operations_research_constraint_solverPINVOKE() {
+  }
+
   public class SWIGPendingException {
     // One slot per thread: a native call records at most one error, and the wrapper that made
     // the call takes it straight back out.

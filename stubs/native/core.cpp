@@ -284,7 +284,7 @@ EXPORT void* CSharp_DisjunctiveConstraint_SequenceVar(void* self) { return ((Dis
 // ---- base objects ------------------------------------------------------------------------------
 EXPORT void* CSharp_new_BaseObject() { return new BaseObject(); }
 EXPORT void CSharp_delete_BaseObject(void* self) { delete (BaseObject*)self; }
-EXPORT char* CSharp_BaseObject_ToString(void* self) { return ToCs(((BaseObject*)self)->DebugString()); }
+EXPORT char* CSharp_BaseObject_ToString(void* self) { return ToCs(((BaseObject*)self)->DefaultDebugString()); }
 
 #define UPCAST_DELETE(T)                                         \
   EXPORT void* CSharp_##T##_SWIGUpcast(void* p) { return p; }   \

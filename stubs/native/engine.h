@@ -51,6 +51,9 @@ class BaseObject {
  public:
   virtual ~BaseObject() {}
   virtual std::string DebugString() const { return "BaseObject"; }
+  // The text without a connected C# ToString: what a C# base ToString call gets, so that an
+  // override calling its base never comes back to itself.
+  virtual std::string DefaultDebugString() const { return DebugString(); }
 };
 
 class PropagationBaseObject : public BaseObject {
@@ -162,7 +165,7 @@ class Demon : public BaseObject {
   virtual int Priority() const { return cb_priority ? cb_priority() : DefaultPriority(); }
   int DefaultPriority() const { return 1; }  // the normal priority
   std::string DebugString() const override { return cb_to_string ? FromCs(cb_to_string()) : DefaultDebugString(); }
-  std::string DefaultDebugString() const { return "Demon"; }
+  std::string DefaultDebugString() const override { return "Demon"; }
 };
 
 // ---- intervals and sequences ------------------------------------------------------------------
@@ -375,7 +378,7 @@ class SearchMonitor : public BaseObject {
   virtual void Accept(ModelVisitor* v) { if (slots.accept) slots.accept(v); else DefaultAccept(v); }
   virtual void DefaultAccept(ModelVisitor*) {}
   std::string DebugString() const override { return slots.to_string ? FromCs(slots.to_string()) : DefaultDebugString(); }
-  virtual std::string DefaultDebugString() const { return "SearchMonitor"; }
+  std::string DefaultDebugString() const override { return "SearchMonitor"; }
 };
 
 class ModelVisitor : public BaseObject {
