@@ -96,6 +96,7 @@ public class VariablesTests {
     Assert.Throws<ApplicationException>(() => x.SetMin(5));
     Assert.Equal(4, x.Min());
     Assert.Equal(4, y.Max());
+    GC.KeepAlive(demon);
     GC.KeepAlive(solver);
   }
 

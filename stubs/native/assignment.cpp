@@ -1,6 +1,7 @@
-// Assignments: the entry points of Assignment, AssignmentIntContainer and the elements, plus the
-// out-of-line members engine.h declares for them. An element holds the ranges of one variable;
-// Store reads the variables into the elements, Restore writes the active elements back.
+// Stand-in for the native engine (see engine.h): the entry points of Assignment,
+// AssignmentIntContainer and the elements, plus the out-of-line members engine.h declares for
+// them. An element holds the ranges of one variable; Store reads the variables into the
+// elements, Restore writes the active elements back.
 //
 // Errors are raised only where the C# wrapper checks for a pending exception after the call (the
 // vector Adds, the sequence setters, Save/Load, AssignmentIntContainer.Copy); elsewhere a null or
@@ -19,8 +20,8 @@ void IntervalVarElement::Store() {
   performed_min = var->performed_min; performed_max = var->performed_max;
 }
 
-// An interval variable is a plain record here (no domains to narrow, as the sequence element
-// does for its ranking), so its fields are written over.
+// An interval variable is a plain record here, with no domain to narrow: like a sequence
+// element's ranking, its fields are written over.
 void IntervalVarElement::Restore() {
   if (!activated) return;
   var->start_min = start_min; var->start_max = start_max;
@@ -29,23 +30,19 @@ void IntervalVarElement::Restore() {
   var->performed_min = performed_min; var->performed_max = performed_max;
 }
 
-// Elements without a variable (left by AssignmentIntContainer.Resize) are skipped.
-template <class C> static void StoreAll(C& c) { for (auto& e : c.elements) if (e.var) e.Store(); }
-template <class C> static void RestoreAll(C& c) { for (auto& e : c.elements) if (e.var) e.Restore(); }
-
 void Assignment::Store() {
-  StoreAll(ints);
-  StoreAll(intervals);
-  StoreAll(sequences);
+  ints.Store();
+  intervals.Store();
+  sequences.Store();
   if (objective.var) objective.Store();
 }
 
-// The integer variables first: only they can fail, and then nothing else has been written. The
-// objective is not written back (it is read by Store only), as in the engine.
+// The integer variables first: only they can fail, and a failure while writing them leaves the
+// intervals and sequences unwritten. The objective is only read (by Store), as in the real engine.
 void Assignment::Restore() {
-  RestoreAll(ints);
-  RestoreAll(intervals);
-  RestoreAll(sequences);
+  ints.Restore();
+  intervals.Restore();
+  sequences.Restore();
 }
 
 static std::string Range(i64 lo, i64 hi) {
@@ -96,14 +93,6 @@ static AssignmentIntContainer* C(void* p) { return static_cast<AssignmentIntCont
 static IntVarElement* IntEl(void* a, void* v) { return v ? A(a)->ints.Find(static_cast<IntVar*>(v)) : nullptr; }
 static IntervalVarElement* IvEl(void* a, void* v) { return v ? A(a)->intervals.Find(static_cast<IntervalVar*>(v)) : nullptr; }
 static SequenceVarElement* SeqEl(void* a, void* v) { return v ? A(a)->sequences.Find(static_cast<SequenceVar*>(v)) : nullptr; }
-
-// Rebuilds a container's variable index from its elements, after Resize or AddAtPosition moved
-// elements under it.
-static void Reindex(AssignmentIntContainer* c) {
-  c->index.clear();
-  for (int i = 0; i < (int)c->elements.size(); i++)
-    if (c->elements[i].var && !c->index.count(c->elements[i].var)) c->index[c->elements[i].var] = i;
-}
 
 // The solver that writing the elements back goes through, so a wipe-out is reported as for any
 // other change made from C#: the assignment's own, else that of its first variable. None means no
@@ -277,8 +266,10 @@ EXPORT int CSharp_Assignment_Size(void* a) {
 }
 
 EXPORT void CSharp_Assignment_Store(void* a) { A(a)->Store(); }
+// The wrappers of the two Restore calls check no pending exception: a wipe-out leaves the
+// variables as they were and is not reported.
 EXPORT void CSharp_Assignment_Restore(void* a) {
-  if (Solver* s = SolverOf(A(a))) s->Act([a] { A(a)->Restore(); });
+  if (Solver* s = SolverOf(A(a))) s->Act([a] { A(a)->Restore(); }, false);
 }
 
 EXPORT void CSharp_Assignment_Copy(void* a, void* other) { if (other) A(a)->Copy(*A(other)); }
@@ -366,10 +357,19 @@ INTERVAL_FIELD(Performed, performed)
 #undef INTERVAL_FIELD
 
 // ---- sequence variables ------------------------------------------------------------------------
-// The lists are handed out as the element's own vectors, which C# wraps without ownership.
-EXPORT void* CSharp_Assignment_ForwardSequence(void* a, void* v) { auto* e = SeqEl(a, v); return e ? &e->forward : nullptr; }
-EXPORT void* CSharp_Assignment_BackwardSequence(void* a, void* v) { auto* e = SeqEl(a, v); return e ? &e->backward : nullptr; }
-EXPORT void* CSharp_Assignment_Unperformed(void* a, void* v) { auto* e = SeqEl(a, v); return e ? &e->unperformed : nullptr; }
+// The lists are handed out as the element's own vectors, which C# wraps without ownership. The
+// wrapper takes no null, so a variable this assignment does not hold gets an empty list (emptied
+// again at each call), as SolutionCollector does.
+static std::vector<int>* SeqList(void* a, void* v, std::vector<int> SequenceVarElement::*list) {
+  static std::vector<int> none;
+  SequenceVarElement* e = SeqEl(a, v);
+  if (e) return &(e->*list);
+  none.clear();
+  return &none;
+}
+EXPORT void* CSharp_Assignment_ForwardSequence(void* a, void* v) { return SeqList(a, v, &SequenceVarElement::forward); }
+EXPORT void* CSharp_Assignment_BackwardSequence(void* a, void* v) { return SeqList(a, v, &SequenceVarElement::backward); }
+EXPORT void* CSharp_Assignment_Unperformed(void* a, void* v) { return SeqList(a, v, &SequenceVarElement::unperformed); }
 
 // The setters' wrappers check for a pending exception: a null argument or a variable this
 // assignment does not hold is raised there. Parameters are named as in C#.
@@ -440,13 +440,11 @@ EXPORT void* CSharp_AssignmentIntContainer_FastAdd(void* c, void* v) { return v 
 
 EXPORT void* CSharp_AssignmentIntContainer_AddAtPosition(void* c, void* v, int position) {
   if (!v || position < 0 || position >= (int)C(c)->elements.size()) return nullptr;
-  C(c)->elements[position].Reset(static_cast<IntVar*>(v));
-  Reindex(C(c));  // the variable that held this position no longer does
-  return &C(c)->elements[position];
+  return C(c)->AddAtPosition(static_cast<IntVar*>(v), position);
 }
 
 EXPORT void CSharp_AssignmentIntContainer_Clear(void* c) { C(c)->Clear(); }
-EXPORT void CSharp_AssignmentIntContainer_Resize(void* c, uint32_t n) { C(c)->Resize(n); Reindex(C(c)); }
+EXPORT void CSharp_AssignmentIntContainer_Resize(void* c, uint32_t n) { C(c)->Resize(n); }
 EXPORT cbool CSharp_AssignmentIntContainer_Empty(void* c) { return C(c)->elements.empty(); }
 EXPORT int CSharp_AssignmentIntContainer_Size(void* c) { return (int)C(c)->elements.size(); }
 
@@ -467,9 +465,9 @@ EXPORT void* CSharp_AssignmentIntContainer_Element__SWIG_1(void* c, int i) { ret
 EXPORT void* CSharp_AssignmentIntContainer_MutableElement__SWIG_1(void* c, int i) { return At(c, i); }
 EXPORT void* CSharp_AssignmentIntContainer_Elements(void* c) { return &C(c)->elements; }
 
-EXPORT void CSharp_AssignmentIntContainer_Store(void* c) { StoreAll(*C(c)); }
+EXPORT void CSharp_AssignmentIntContainer_Store(void* c) { C(c)->Store(); }
 EXPORT void CSharp_AssignmentIntContainer_Restore(void* c) {
-  if (Solver* s = SolverOf(C(c))) s->Act([c] { RestoreAll(*C(c)); });
+  if (Solver* s = SolverOf(C(c))) s->Act([c] { C(c)->Restore(); }, false);
 }
 
 // ---- elements ----------------------------------------------------------------------------------

@@ -207,7 +207,7 @@ class IntVarElement : public AssignmentElement {
  public:
   IntVar* var = nullptr;
   i64 min = 0, max = 0;
-  void Reset(IntVar* v) { var = v; min = 0; max = 0; activated = true; }
+  void Reset(IntVar* v) { var = v; activated = true; if (v) Store(); }
   void Store() { min = var->Min(); max = var->Max(); }
   void Restore() { if (activated) var->SetRange(min, max); }
   i64 Value() const { return min; }
@@ -219,7 +219,7 @@ class IntervalVarElement : public AssignmentElement {
   IntervalVar* var = nullptr;
   i64 start_min = 0, start_max = 0, duration_min = 0, duration_max = 0;
   i64 end_min = 0, end_max = 0, performed_min = 0, performed_max = 0;
-  void Reset(IntervalVar* v) { *this = IntervalVarElement(); var = v; }
+  void Reset(IntervalVar* v) { *this = IntervalVarElement(); var = v; if (v) Store(); }
   void Store();
   void Restore();
 };
@@ -228,7 +228,7 @@ class SequenceVarElement : public AssignmentElement {
  public:
   SequenceVar* var = nullptr;
   std::vector<int> forward, backward, unperformed;
-  void Reset(SequenceVar* v) { *this = SequenceVarElement(); var = v; }
+  void Reset(SequenceVar* v) { *this = SequenceVarElement(); var = v; if (v) Store(); }
   void Store() { forward = var->forward; backward = var->backward; unperformed = var->unperformed; }
   void Restore() { if (activated) { var->forward = forward; var->backward = backward; var->unperformed = unperformed; } }
 };
@@ -249,18 +249,24 @@ class AssignmentContainer {
   E* Add(V* v) { E* e = Find(v); return e ? e : FastAdd(v); }
   E* AddAtPosition(V* v, int position) {
     elements[position].Reset(v);
-    index[v] = position;
+    Reindex();  // the variable that held this position no longer does
     return &elements[position];
+  }
+  // Rebuilds the index from the elements; a variable held twice maps to its last element.
+  void Reindex() {
+    index.clear();
+    for (int i = 0; i < (int)elements.size(); i++)
+      if (elements[i].var) index[elements[i].var] = i;
   }
   E* Find(const V* v) {
     auto it = index.find(v);
     return it == index.end() ? nullptr : &elements[it->second];
   }
   bool Contains(const V* v) const { return index.count(v) > 0; }
-  void Resize(size_t n) { elements.resize(n); }
+  void Resize(size_t n) { elements.resize(n); Reindex(); }
   void Clear() { elements.clear(); index.clear(); }
-  void Store() { for (E& e : elements) e.Store(); }
-  void Restore() { for (E& e : elements) e.Restore(); }
+  void Store() { for (E& e : elements) if (e.var) e.Store(); }
+  void Restore() { for (E& e : elements) if (e.var) e.Restore(); }
   // Copies the values of the elements whose variables this container also holds.
   void CopyValues(const AssignmentContainer& other) {
     for (const E& e : other.elements) {
@@ -422,15 +428,15 @@ class Solver {
   void CheckCallback();      // throws Fail when a call made from a C# callback failed
 
   // Runs a change asked for by an entry point. On failure outside a search the variables are put
-  // back and an ApplicationException is pending; inside a search the failure is remembered and
-  // the search backtracks when the callback returns.
-  template <class F> void Act(F f);
+  // back and, when report is set, an ApplicationException is pending; inside a search the failure
+  // is remembered and the search backtracks when the callback returns.
+  template <class F> void Act(F f, bool report = true);
 
   std::vector<Domain> SaveState() const;
   void RestoreState(const std::vector<Domain>& state);
 };
 
-template <class F> void Solver::Act(F f) {
+template <class F> void Solver::Act(F f, bool report) {
   bool outer = depth == 0;
   std::vector<Domain> saved;
   if (outer && !in_search) saved = SaveState();
@@ -445,7 +451,7 @@ template <class F> void Solver::Act(F f) {
     demon_queue.clear();
     if (outer && !in_search) {
       RestoreState(saved);
-      SetPendingApplication("Solver failed: a domain would become empty.");
+      if (report) SetPendingApplication("Solver failed: a domain would become empty.");
     } else {
       callback_failed = true;
     }

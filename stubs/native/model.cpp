@@ -1,5 +1,5 @@
-// Model cache, disjunctive-constraint transition times, the LongTo* callbacks and the engine's base
-// model/decision visitors.
+// Stand-in for the native engine (see engine.h): model cache, disjunctive-constraint transition
+// times, the LongTo* callbacks and the engine's base model/decision visitors.
 #include <tuple>
 
 #include "engine.h"
