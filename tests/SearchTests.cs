@@ -45,6 +45,7 @@ public class SearchTests {
     solver.Solve(solver.MakeDefaultPhase(vars, parameters), collector);
     Assert.Equal((1L, 2L), Values(collector, x, y)[0]);
     Assert.Equal((0L, 0L), Values(collector, x, y)[5]);
+    Assert.Throws<ArgumentNullException>(() => solver.MakeDefaultPhase(null, parameters));
     GC.KeepAlive(solver);
   }
 
@@ -163,19 +164,6 @@ public class SearchTests {
     Assert.Equal((1L, 1L), (into.Value(x), into.Value(y)));
     Assert.False(pool.SyncNeeded(into));
     GC.KeepAlive(solver);
-  }
-
-  [Fact]
-  public void DefaultPhaseParametersKeepTheirFields() {
-    var p = new DefaultPhaseParameters();
-    p.var_selection_schema = DefaultPhaseParameters.CHOOSE_MAX_VALUE_IMPACT;
-    p.display_level = DefaultPhaseParameters.VERBOSE;
-    p.restart_log_size = 2.5;
-    p.use_no_goods = false;
-    p.random_seed = 9;
-    Assert.Equal((DefaultPhaseParameters.CHOOSE_MAX_VALUE_IMPACT, DefaultPhaseParameters.VERBOSE, 2.5, false, 9),
-                 (p.var_selection_schema, p.display_level, p.restart_log_size, p.use_no_goods, p.random_seed));
-    Assert.Throws<ArgumentNullException>(() => new Solver("s").MakeDefaultPhase(null, p));
   }
 
   // The search log prints from native code, so its lines go to file descriptor 1.

@@ -66,7 +66,7 @@ public class VectorTests {
     Assert.Throws<ArgumentException>(() => v.CopyTo(0, new IntVar[1], 0, 2));
     Assert.Throws<ArgumentOutOfRangeException>(() => new CpIntVector()[0]);
     Assert.Throws<ArgumentOutOfRangeException>(() => new IntervalVarVector()[0]);
-    Assert.Equal(1, v.Count);
+    Assert.Single(v);
     GC.KeepAlive(solver);
   }
 
