@@ -36,7 +36,6 @@ public class Solver : IDisposable {
   }
 
   public Solver(string name) : this(operations_research_constraint_solverPINVOKE.new_Solver(name), true) {
-    if (operations_research_constraint_solverPINVOKE.SWIGPendingException.Pending) throw operations_research_constraint_solverPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public IntVar MakeIntVar(long min, long max, string name) {
