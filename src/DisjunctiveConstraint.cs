@@ -8,6 +8,8 @@ namespace Google.OrTools.ConstraintSolver {
 /// </summary>
 public class DisjunctiveConstraint : Constraint {
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+  // The native constraint keeps only a pointer to the evaluator, so this wrapper holds it alive.
+  private LongLongToLong transitEvaluator;
 
   internal DisjunctiveConstraint(global::System.IntPtr cPtr, bool cMemoryOwn) : base(operations_research_constraint_solverPINVOKE.DisjunctiveConstraint_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
@@ -52,6 +54,7 @@ public class DisjunctiveConstraint : Constraint {
 
   public void SetTransitionTime(LongLongToLong transit_evaluator) {
     operations_research_constraint_solverPINVOKE.DisjunctiveConstraint_SetTransitionTime(swigCPtr, LongLongToLong.getCPtr(transit_evaluator));
+    transitEvaluator = transit_evaluator;
   }
 
 }

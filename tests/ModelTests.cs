@@ -53,16 +53,21 @@ public class ModelTests {
     assignment.Add(sequence);
     Assert.True(assignment.Contains(sequence));
 
-    // Transition times come from the evaluator's override, 0 without one.
+    // Transition times come from the evaluator's override, 0 without one. The constraint keeps
+    // the evaluator it was handed, even one the caller holds no reference to.
     Assert.Equal(0, disjunctive.TransitionTime(1, 0));
-    var transition = new Transition();
-    disjunctive.SetTransitionTime(transition);
+    SetNewTransition(disjunctive);
+    GC.Collect();
+    GC.WaitForPendingFinalizers();
     Assert.Equal(10, disjunctive.TransitionTime(1, 0));
     Assert.Equal(21, disjunctive.TransitionTime(2, 1));
     disjunctive.SetTransitionTime(null);
     Assert.Equal(0, disjunctive.TransitionTime(2, 1));
-    GC.KeepAlive(transition);
     GC.KeepAlive(solver);
+  }
+
+  static void SetNewTransition(DisjunctiveConstraint disjunctive) {
+    disjunctive.SetTransitionTime(new Transition());
   }
 
   [Fact]
