@@ -4,7 +4,7 @@ using Xunit;
 namespace Google.OrTools.ConstraintSolver.Tests {
 
 /// <summary>
-/// J1: the parameter messages, as a caller builds, writes, parses, copies and prints them.
+/// The parameter messages, as a caller builds, writes, parses, copies and prints them.
 /// </summary>
 public class ParameterMessagesTests {
   private static RoutingModelParameters MakeModelParameters() {
