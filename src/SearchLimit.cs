@@ -265,14 +265,14 @@ public class SearchLimit : SearchMonitor {
   /// </summary>
   private bool SwigDerivedClassHasMethod(string methodName,
                                          Type[] methodTypes) {
-    var ___swigMethod = GetType().GetMethod(
+    var methodInfo = GetType().GetMethod(
         methodName, global::System.Reflection.BindingFlags.Public |
                         global::System.Reflection.BindingFlags.Instance |
                         global::System.Reflection.BindingFlags.NonPublic,
         null, methodTypes, null);
-    var ___swigFound = (___swigMethod.DeclaringType.IsSubclassOf(
+    var hasDerivedMethod = (methodInfo.DeclaringType.IsSubclassOf(
         typeof(SearchLimit)));
-    return ___swigFound;
+    return hasDerivedMethod;
   }
 
   private string SwigDirectorToString() {
